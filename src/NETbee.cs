@@ -66,6 +66,10 @@ namespace NETbee
 
 			//right bottom small ellipse
 			g.DrawEllipse(blackPen, 100, 150, 15, 25);
+
+			blackPen.Dispose();
+			blackBrush.Dispose();
+			yellowBrush.Dispose();
 		}
 	}
 }
